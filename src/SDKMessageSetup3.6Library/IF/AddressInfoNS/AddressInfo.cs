@@ -1,0 +1,6 @@
+namespace DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AddressInfoNS
+{
+	public class AddressInfo
+	{
+	}
+}

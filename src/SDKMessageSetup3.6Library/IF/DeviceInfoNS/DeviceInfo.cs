@@ -1,0 +1,6 @@
+namespace DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.DeviceInfoNS
+{
+	public class DeviceInfo
+	{
+	}
+}

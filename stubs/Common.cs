@@ -1,0 +1,8 @@
+// Stand-in for the SDK's Common library: its two namespaces, declared empty.
+namespace DRADEVIO.OpenAPISDK.Common.Access
+{
+}
+
+namespace DRADEVIO.OpenAPISDK.Common.IF
+{
+}
